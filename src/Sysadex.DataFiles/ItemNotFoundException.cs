@@ -1,0 +1,8 @@
+using System;
+
+namespace Sysadex.DataFiles
+{
+    public class ItemNotFoundException : Exception
+    {
+    }
+}
