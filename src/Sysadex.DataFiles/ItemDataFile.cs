@@ -47,15 +47,15 @@ namespace Sysadex.DataFiles
             i.ItemID = ReadWord(d, r + 22);
             i.IconNum = ReadWord(d, r + 24);
             i.LargeIconNum = ReadWord(d, r + 26);
-            i.EquipImageNum = ReadWords(d, r + 28, 4);
-            i.StatusType = ReadWords(d, r + 36, 2);
-            i.Bytes1 = ReadBytes(d, r + 40, 2);
-            i.StatusUp = new short[] { ReadStatus(d, r + 42), ReadStatus(d, r + 46) };
+            i.EquipImageNum = ReadArray(d, r + 28, 4, 2, ReadWord);
+            i.StatusType = ReadArray(d, r + 36, 2, 2, ReadWord);
+            i.Bytes1 = ReadArray(d, r + 40, 2, 1, ReadByte);
+            i.StatusUp = ReadArray(d, r + 42, 2, 4, ReadStatus);
             i.Byte2 = ReadByte(d, r + 50);
             i.Rank = ReadByte(d, r + 51);
             i.EquipPos = ReadByte(d, r + 52);
             i.SpecialStatus = ReadByte(d, r + 53);
-            i.ColorDef = ReadDwords(d, r + 54, 16);
+            i.ColorDef = ReadArray(d, r + 54, 16, 4, ReadDword);
             i.Unused = ReadByte(d, r + 118);
             i.Level = ReadByte(d, r + 119);
             i.BuyingPrice = ReadDword(d, r + 120);
@@ -66,19 +66,19 @@ namespace Sysadex.DataFiles
             i.SetID = ReadByte(d, r + 135);
             i.AntiSeal = ReadDword(d, r + 136);
             i.SkillID = ReadWord(d, r + 140);
-            i.MaterialFamily = ReadWords(d, r + 142, 5);
+            i.MaterialFamily = ReadArray(d, r + 142, 5, 2, ReadWord);
             i.ItemDescription = ReadText(d, r + 152, r + 406);
-            i.InTentSize = ReadBytes(d, r + 407, 3);
+            i.InTentSize = ReadArray(d, r + 407, 3, 1, ReadByte);
             i.Word3 = ReadWord(d, r + 410);
             i.CellWidth = ReadByte(d, r + 412);
             i.CellHeight = ReadByte(d, r + 413);
             i.Byte7 = ReadByte(d, r + 414);
-            i.InTentImages = ReadWords(d, r + 415, 2);
+            i.InTentImages = ReadArray(d, r + 415, 2, 2, ReadWord);
             i.NpcID = ReadWord(d, r + 419);
-            i.Bytes8 = ReadBytes(d, r + 421, 6);
+            i.Bytes8 = ReadArray(d, r + 421, 6, 1, ReadByte);
             i.Duration = ReadWord(d, r + 427);
-            i.Words5 = ReadWords(d, r + 429, 4);
-            i.Longs3 = ReadDwords(d, r + 437, 5);
+            i.Words5 = ReadArray(d, r + 429, 4, 2, ReadWord);
+            i.Longs3 = ReadArray(d, r + 437, 5, 4, ReadDword);
             return i;
         }
 
@@ -117,27 +117,12 @@ namespace Sysadex.DataFiles
             return unchecked((short)((Raw16(d, o) ^ 0xF4B4) - 109));
         }
 
-        private static byte[] ReadBytes(byte[] d, int o, int n)
+        // n numbers of one kind, size bytes apart
+        private static T[] ReadArray<T>(byte[] d, int o, int n, int size, Func<byte[], int, T> read)
         {
-            byte[] a = new byte[n];
+            T[] a = new T[n];
             for (int k = 0; k < n; k++)
-                a[k] = ReadByte(d, o + k);
-            return a;
-        }
-
-        private static ushort[] ReadWords(byte[] d, int o, int n)
-        {
-            ushort[] a = new ushort[n];
-            for (int k = 0; k < n; k++)
-                a[k] = ReadWord(d, o + 2 * k);
-            return a;
-        }
-
-        private static uint[] ReadDwords(byte[] d, int o, int n)
-        {
-            uint[] a = new uint[n];
-            for (int k = 0; k < n; k++)
-                a[k] = ReadDword(d, o + 4 * k);
+                a[k] = read(d, o + size * k);
             return a;
         }
     }
