@@ -1329,10 +1329,10 @@ namespace ItemDataViewer
         private List<ItemLabels> DefaultItemLabelList()
         {
             List<ItemLabels> List = new List<ItemLabels>();
-            ItemLabels p = new ItemLabels();
             string SortByLabels = "";
             for (int i = 1; i < 39; i++)
             {
+                ItemLabels p = new ItemLabels();
                 for (int j = 1; j < 3; )
                     switch (j)
                     {

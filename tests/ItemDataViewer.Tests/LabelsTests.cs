@@ -75,6 +75,18 @@ namespace ItemDataViewer.Tests
         }
 
         [Test]
+        public void ChangeLabelsOnlyItsFieldWhenFieldsHaveOneValue()
+        {
+            using (FileStream dat = File.OpenWrite("Item.dat"))
+                dat.SetLength(457);
+            Start();
+            LabelValue("SetID", "0 ", "NoSet");
+
+            Assert.AreEqual("0 NoSet", Shown("Silver Ring", "tbx_SetID"));
+            Assert.AreEqual("0 ", Find<TextBox>("tbx_Byte1A").Text);
+        }
+
+        [Test]
         public void SaveWritesEveryFieldAndValueWithItsLabel()
         {
             Start();
