@@ -535,7 +535,11 @@ namespace ItemDataViewer
 
             SortBy = cmbbx_SortBy.SelectedIndex;
 
-            if (cmbbx_Value.SelectedItem.ToString().Contains(" "))
+            if (cmbbx_Value.SelectedItem == null)
+            {
+                Value = "";
+            }
+            else if (cmbbx_Value.SelectedItem.ToString().Contains(" "))
             {
                 string value = cmbbx_Value.SelectedItem.ToString();
                 Value = value.Substring(0, value.IndexOf(" "));
@@ -557,12 +561,15 @@ namespace ItemDataViewer
             tbx_SortByLabel.Text = GetSortLabel(SortBy);
             tbx_ValueLabel.Text = GetValueLabel(SortBy, Value);
             
+            if (cmbbx_ItemName.SelectedIndex == -1)
+                return;
+
             i = m_List[cmbbx_ItemName.SelectedIndex];
 
             try
             {
                 v = GetValueLabel(1, i.ItemType.ToString());
-                tbx_ItemType.Text = String.Format("{0} " + v, i.ItemType.ToString());
+                tbx_ItemType.Text = String.Format("{0} {1}", i.ItemType.ToString(), v);
                 tbx_ItemID.Text = i.ItemID.ToString();
                 tbx_IconNum.Text = i.IconNum.ToString();
                 tbx_LargeIconNum.Text = i.LargeIconNum.ToString();
@@ -573,17 +580,17 @@ namespace ItemDataViewer
                 tbx_Rank.Text = i.Rank.ToString();
                 tbx_Level.Text = i.Level.ToString();
                 v = GetValueLabel(2, i.EquipPos.ToString());
-                tbx_EquipPos.Text = String.Format("{0} " + v, i.EquipPos.ToString());
+                tbx_EquipPos.Text = String.Format("{0} {1}", i.EquipPos.ToString(), v);
                 v = GetValueLabel(3, i.EquipLimit.ToString());
-                tbx_EquipLimit.Text = String.Format("{0} " + v, i.EquipLimit.ToString());
+                tbx_EquipLimit.Text = String.Format("{0} {1}", i.EquipLimit.ToString(), v);
                 v = GetValueLabel(4, i.StatusType[0].ToString());
-                tbx_StatusType1.Text = String.Format("{0} " + v, i.StatusType[0].ToString());
+                tbx_StatusType1.Text = String.Format("{0} {1}", i.StatusType[0].ToString(), v);
                 v = GetValueLabel(5, i.StatusType[1].ToString());
-                tbx_StatusType2.Text = String.Format("{0} " + v, i.StatusType[1].ToString());
+                tbx_StatusType2.Text = String.Format("{0} {1}", i.StatusType[1].ToString(), v);
                 tbx_StatusUp1.Text = StatusUpChanger(i.StatusUp[0], i.StatusType[0], i.SpecialStatus.ToString());
                 tbx_StatusUp2.Text = StatusUpChanger(i.StatusUp[1], i.StatusType[1], i.SpecialStatus.ToString());
                 v = GetValueLabel(6, i.SpecialStatus.ToString());
-                tbx_SpecialStatus.Text = String.Format("{0} " + v, i.SpecialStatus.ToString());
+                tbx_SpecialStatus.Text = String.Format("{0} {1}", i.SpecialStatus.ToString(), v);
                 if (i.SpecialStatus.ToString() == "137")
                 {
                     tbx_Crit.Text = Convert.ToString((Convert.ToUInt32(i.Rank) * 2) + 10) + "%";
@@ -593,39 +600,39 @@ namespace ItemDataViewer
                     tbx_Crit.Text = "0%";
                 }
                 v = GetValueLabel(7, i.SetID.ToString());
-                tbx_SetID.Text = String.Format("{0} " + v, i.SetID.ToString());
+                tbx_SetID.Text = String.Format("{0} {1}", i.SetID.ToString(), v);
                 tbx_SetAntiSeal.Text = Convert.ToString(Convert.ToUInt32(i.AntiSeal)) + "%";
                 v = GetValueLabel(8, i.Bytes1[0].ToString());
-                tbx_Byte1A.Text = String.Format("{0} " + v, i.Bytes1[0].ToString());
+                tbx_Byte1A.Text = String.Format("{0} {1}", i.Bytes1[0].ToString(), v);
                 v = GetValueLabel(9, i.Bytes1[1].ToString());
-                tbx_Byte1B.Text = String.Format("{0} " + v, i.Bytes1[1].ToString());
+                tbx_Byte1B.Text = String.Format("{0} {1}", i.Bytes1[1].ToString(), v);
                 v = GetValueLabel(10, i.Byte2.ToString());
-                tbx_Byte2.Text = String.Format("{0} " + v, i.Byte2.ToString());
+                tbx_Byte2.Text = String.Format("{0} {1}", i.Byte2.ToString(), v);
                 v = GetValueLabel(11, i.Control.ToString());
-                tbx_Control.Text = String.Format("{0} " + v, i.Control.ToString());
+                tbx_Control.Text = String.Format("{0} {1}", i.Control.ToString(), v);
                 v = GetValueLabel(12, i.SkillID.ToString());
-                tbx_SkillID.Text = String.Format("{0} " + v, i.SkillID.ToString());
+                tbx_SkillID.Text = String.Format("{0} {1}", i.SkillID.ToString(), v);
                 v = GetValueLabel(13, i.Unused.ToString());
-                tbx_Unused.Text = String.Format("{0} " + v, i.Unused.ToString());
+                tbx_Unused.Text = String.Format("{0} {1}", i.Unused.ToString(), v);
                 tbx_BuyingPrice.Text = i.BuyingPrice.ToString();
                 tbx_SellingPrice.Text = i.SellingPrice.ToString();
                 v = GetValueLabel(14, i.MaterialFamily[0].ToString());
-                tbx_MaterialFamily1.Text = String.Format("{0} " + v, i.MaterialFamily[0].ToString());
+                tbx_MaterialFamily1.Text = String.Format("{0} {1}", i.MaterialFamily[0].ToString(), v);
                 v = GetValueLabel(15, i.MaterialFamily[1].ToString());
-                tbx_MaterialFamily2.Text = String.Format("{0} " + v, i.MaterialFamily[1].ToString());
+                tbx_MaterialFamily2.Text = String.Format("{0} {1}", i.MaterialFamily[1].ToString(), v);
                 v = GetValueLabel(16, i.MaterialFamily[2].ToString());
-                tbx_MaterialFamily3.Text = String.Format("{0} " + v, i.MaterialFamily[2].ToString());
+                tbx_MaterialFamily3.Text = String.Format("{0} {1}", i.MaterialFamily[2].ToString(), v);
                 v = GetValueLabel(17, i.MaterialFamily[3].ToString());
-                tbx_MaterialFamily4.Text = String.Format("{0} " + v, i.MaterialFamily[3].ToString());
+                tbx_MaterialFamily4.Text = String.Format("{0} {1}", i.MaterialFamily[3].ToString(), v);
                 v = GetValueLabel(18, i.MaterialFamily[4].ToString());
-                tbx_MaterialFamily5.Text = String.Format("{0} " + v, i.MaterialFamily[4].ToString());
+                tbx_MaterialFamily5.Text = String.Format("{0} {1}", i.MaterialFamily[4].ToString(), v);
                 rtbx_ItemDescription.Text = Encoding.Default.GetString(i.ItemDescription);
                 v = GetValueLabel(19, i.Byte7.ToString());
-                tbx_Byte7.Text = String.Format("{0} " + v, i.Byte7.ToString());
+                tbx_Byte7.Text = String.Format("{0} {1}", i.Byte7.ToString(), v);
                 v = GetValueLabel(20, i.Long1.ToString());
-                tbx_Long1.Text = String.Format("{0} " + v, i.Long1.ToString());
+                tbx_Long1.Text = String.Format("{0} {1}", i.Long1.ToString(), v);
                 v = GetValueLabel(21, i.Word3.ToString());
-                tbx_Word3.Text = String.Format("{0} " + v, i.Word3.ToString());
+                tbx_Word3.Text = String.Format("{0} {1}", i.Word3.ToString(), v);
                 tbx_CellWidth.Text = i.CellWidth.ToString();
                 tbx_CellHeight.Text = i.CellHeight.ToString();
                 tbx_InTentImages1.Text = i.InTentImages[0].ToString();
@@ -634,39 +641,39 @@ namespace ItemDataViewer
                 tbx_InTentSize2.Text = i.InTentSize[1].ToString();
                 tbx_InTentSize3.Text = i.InTentSize[2].ToString();
                 v = GetValueLabel(22, i.NpcID.ToString());
-                tbx_NpcID.Text = String.Format("{0} " + v, i.NpcID.ToString());
+                tbx_NpcID.Text = String.Format("{0} {1}", i.NpcID.ToString(), v);
                 v = GetValueLabel(23, i.Duration.ToString());
-                tbx_Duration.Text = String.Format("{0} " + v, i.Duration.ToString());
+                tbx_Duration.Text = String.Format("{0} {1}", i.Duration.ToString(), v);
                 v = GetValueLabel(24, i.Bytes8[0].ToString());
-                tbx_Bytes8A.Text = String.Format("{0} " + v, i.Bytes8[0].ToString());
+                tbx_Bytes8A.Text = String.Format("{0} {1}", i.Bytes8[0].ToString(), v);
                 v = GetValueLabel(25, i.Bytes8[1].ToString());
-                tbx_Bytes8B.Text = String.Format("{0} " + v, i.Bytes8[1].ToString());
+                tbx_Bytes8B.Text = String.Format("{0} {1}", i.Bytes8[1].ToString(), v);
                 v = GetValueLabel(26, i.Bytes8[2].ToString());
-                tbx_Bytes8C.Text = String.Format("{0} " + v, i.Bytes8[2].ToString());
+                tbx_Bytes8C.Text = String.Format("{0} {1}", i.Bytes8[2].ToString(), v);
                 v = GetValueLabel(27, i.Bytes8[3].ToString());
-                tbx_Bytes8D.Text = String.Format("{0} " + v, i.Bytes8[3].ToString());
+                tbx_Bytes8D.Text = String.Format("{0} {1}", i.Bytes8[3].ToString(), v);
                 v = GetValueLabel(28, i.Bytes8[4].ToString());
-                tbx_Bytes8E.Text = String.Format("{0} " + v, i.Bytes8[4].ToString());
+                tbx_Bytes8E.Text = String.Format("{0} {1}", i.Bytes8[4].ToString(), v);
                 v = GetValueLabel(29, i.Bytes8[5].ToString());
-                tbx_Bytes8F.Text = String.Format("{0} " + v, i.Bytes8[5].ToString());
+                tbx_Bytes8F.Text = String.Format("{0} {1}", i.Bytes8[5].ToString(), v);
                 v = GetValueLabel(30, i.Words5[0].ToString());
-                tbx_Words5A.Text = String.Format("{0} " + v, i.Words5[0].ToString());
+                tbx_Words5A.Text = String.Format("{0} {1}", i.Words5[0].ToString(), v);
                 v = GetValueLabel(31, i.Words5[1].ToString());
-                tbx_Words5B.Text = String.Format("{0} " + v, i.Words5[1].ToString());
+                tbx_Words5B.Text = String.Format("{0} {1}", i.Words5[1].ToString(), v);
                 v = GetValueLabel(32, i.Words5[2].ToString());
-                tbx_Words5C.Text = String.Format("{0} " + v, i.Words5[2].ToString());
+                tbx_Words5C.Text = String.Format("{0} {1}", i.Words5[2].ToString(), v);
                 v = GetValueLabel(33, i.Words5[3].ToString());
-                tbx_Words5D.Text = String.Format("{0} " + v, i.Words5[3].ToString());
+                tbx_Words5D.Text = String.Format("{0} {1}", i.Words5[3].ToString(), v);
                 v = GetValueLabel(34, i.Longs3[0].ToString());
-                tbx_Longs3A.Text = String.Format("{0} " + v, i.Longs3[0].ToString());
+                tbx_Longs3A.Text = String.Format("{0} {1}", i.Longs3[0].ToString(), v);
                 v = GetValueLabel(35, i.Longs3[1].ToString());
-                tbx_Longs3B.Text = String.Format("{0} " + v, i.Longs3[1].ToString());
+                tbx_Longs3B.Text = String.Format("{0} {1}", i.Longs3[1].ToString(), v);
                 v = GetValueLabel(36, i.Longs3[2].ToString());
-                tbx_Longs3C.Text = String.Format("{0} " + v, i.Longs3[2].ToString());
+                tbx_Longs3C.Text = String.Format("{0} {1}", i.Longs3[2].ToString(), v);
                 v = GetValueLabel(37, i.Longs3[3].ToString());
-                tbx_Longs3D.Text = String.Format("{0} " + v, i.Longs3[3].ToString());
+                tbx_Longs3D.Text = String.Format("{0} {1}", i.Longs3[3].ToString(), v);
                 v = GetValueLabel(38, i.Longs3[4].ToString());
-                tbx_Longs3E.Text = String.Format("{0} " + v, i.Longs3[4].ToString());
+                tbx_Longs3E.Text = String.Format("{0} {1}", i.Longs3[4].ToString(), v);
                 tbx_ColorDef1.Text = i.ColorDef[0].ToString();
                 tbx_ColorDef2.Text = i.ColorDef[1].ToString();
                 tbx_ColorDef3.Text = i.ColorDef[2].ToString();
@@ -885,7 +892,7 @@ namespace ItemDataViewer
                 {
                     SortTmp = cmbbx_SortBy.Items[i].ToString();
                     outputFile.WriteLine("Sort:");
-                    outputFile.WriteLine(String.Format("{0} " + SortTmp, i));
+                    outputFile.WriteLine(String.Format("{0} {1}", i, SortTmp));
                     outputFile.WriteLine("");
                     SortBy = i;
                     Value_Load();
@@ -1146,7 +1153,7 @@ namespace ItemDataViewer
             }
             Value_Load();
             loopjump = true;
-            cmbbx_Value.SelectedItem = String.Format("{0} " + tbx_ValueLabel.Text, Value);
+            cmbbx_Value.SelectedItem = String.Format("{0} {1}", Value, tbx_ValueLabel.Text);
             loopjump = false;
         }
 

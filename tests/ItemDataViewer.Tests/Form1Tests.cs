@@ -77,6 +77,9 @@ namespace ItemDataViewer.Tests
 
             foreach (var field in expected)
                 Assert.AreEqual(field.Value, Form.Controls[field.Key].Text, field.Key);
+
+            Find<ComboBox>("cmbbx_ItemName").SelectedIndex = -1;
+            Assert.AreEqual("", Find<TextBox>("tbx_ItemType").Text);
         }
 
         [Test]
@@ -107,6 +110,8 @@ namespace ItemDataViewer.Tests
             CollectionAssert.AreEqual(new[] { "Bronze Sword", "Iron Sword+1" }, Items("cmbbx_ItemName"));
             Pick("cmbbx_Value", "9 ");
             CollectionAssert.AreEqual(new[] { "Amber Charm" }, Items("cmbbx_ItemName"));
+            Find<ComboBox>("cmbbx_Value").SelectedIndex = -1;
+            CollectionAssert.IsEmpty(Items("cmbbx_ItemName"));
         }
 
         [Test]
