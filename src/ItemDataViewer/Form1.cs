@@ -593,7 +593,7 @@ namespace ItemDataViewer
                 tbx_SpecialStatus.Text = String.Format("{0} {1}", i.SpecialStatus.ToString(), v);
                 if (i.SpecialStatus.ToString() == "137")
                 {
-                    tbx_Crit.Text = Convert.ToString((Convert.ToUInt32(i.Rank) * 2) + 10) + "%";
+                    tbx_Crit.Text = Convert.ToString(i.Rank * 2 + 10) + "%";
                 }
                 else
                 {
@@ -601,7 +601,7 @@ namespace ItemDataViewer
                 }
                 v = GetValueLabel(7, i.SetID.ToString());
                 tbx_SetID.Text = String.Format("{0} {1}", i.SetID.ToString(), v);
-                tbx_SetAntiSeal.Text = Convert.ToString(Convert.ToUInt32(i.AntiSeal)) + "%";
+                tbx_SetAntiSeal.Text = Convert.ToString(i.AntiSeal) + "%";
                 v = GetValueLabel(8, i.Bytes1[0].ToString());
                 tbx_Byte1A.Text = String.Format("{0} {1}", i.Bytes1[0].ToString(), v);
                 v = GetValueLabel(9, i.Bytes1[1].ToString());
@@ -838,7 +838,7 @@ namespace ItemDataViewer
             string s = Encoding.Default.GetString(filter);
             foreach (char c in s)
             {
-                if (!Char.IsSymbol(c) || c == Char.Parse("+"))
+                if (!Char.IsSymbol(c) || c == '+')
                     continue;
                 else
                     return false;
