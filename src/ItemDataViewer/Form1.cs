@@ -50,7 +50,7 @@ namespace ItemDataViewer
                     this.m_bLoading = false;
                 MessageBox.Show("Could not load Item.dat!", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Application.Exit(new System.ComponentModel.CancelEventArgs(true));
+                Application.Exit(new CancelEventArgs(true));
                 return;
             }
 
